@@ -1,5 +1,4 @@
 using System;
-using Torritix.Common.DiagWrapper.Helper;
 
 namespace Torritix.Common.DiagWrapper.Helper
 {
